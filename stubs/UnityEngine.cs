@@ -1,5 +1,5 @@
-// Stand-in for the Unity engine, which can't run here: only the members the scripts call.
-// What the engine would show or play to a player is written to the console, one line each.
+// Stand-in for the Unity engine, which can't run here: only the members the scripts call. What
+// it would show or play is written to the console, one line each.
 using System;
 
 namespace UnityEngine
