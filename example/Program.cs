@@ -1,5 +1,5 @@
-// Plays Unity's part for the scripts: wires them as the scenes do, starts them, and clicks the
-// button named on each line of standard input.
+// Plays Unity's part: wires the scripts as the scenes do, starts them, and clicks the button
+// named on each input line.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -22,6 +22,7 @@ var buttons = new Dictionary<string, Action>
   ["psy"] = psy.TurnOnPsyAnswer,
   ["next"] = next.TurnOnNext,
   ["ad"] = new InterstitialAds { fromAdsControlScript = ads }.PlayInterstitialAd,
+  ["close"] = () => ads.interstitial.Close(),
   ["menu"] = new MainToMenu().BackToMenu,
   ["rate"] = new RateApp().GoRateApp,
   ["quit"] = new QuitApp().QuitAppliaction,

@@ -18,7 +18,7 @@ public class AdsControl : MonoBehaviour
   {
     string adUnitId = "YOUR_BANNER_AD_UNIT_ID";
 
-    MobileAds.Initialize(adUnitId);
+    MobileAds.Initialize("YOUR_APP_ID");
 
     // Place the banner at the bottom of the screen.
     bannerView = new BannerView(adUnitId, AdSize.SmartBanner, AdPosition.Bottom);
@@ -52,6 +52,12 @@ public class AdsControl : MonoBehaviour
   /// </summary>
   public void DestroyInterstitialAd()
   {
+    interstitial.Destroy();
+  }
+
+  public void OnDestroy()
+  {
+    bannerView.Destroy();
     interstitial.Destroy();
   }
 }

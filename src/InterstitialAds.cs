@@ -10,10 +10,13 @@ public class InterstitialAds : MonoBehaviour
     if (fromAdsControlScript.interstitial.IsLoaded()) {
     fromAdsControlScript.interstitial.Show();
 
+    fromAdsControlScript.interstitial.OnAdClosed += (sender, args) =>
+    {
     fromAdsControlScript.DestroyInterstitialAd();
 
     // Request a new interstitial ad
     fromAdsControlScript.RequestInterstitial();
+    };
     }
   }
 }

@@ -1,5 +1,5 @@
-// Stand-in for the Google Mobile Ads plug-in, an ad service that is not rebuilt: there is no
-// network, so an ad loads at once, and what would be shown is written to the console.
+// Stand-in for the Google Mobile Ads plug-in, an ad service that is not rebuilt: an ad loads at
+// once, and what it shows is written to the console.
 using System;
 
 namespace GoogleMobileAds.Api
@@ -47,12 +47,19 @@ namespace GoogleMobileAds.Api
     {
       Console.WriteLine("banner " + adUnitId + " shown at " + position);
     }
+
+    public void Destroy()
+    {
+      Console.WriteLine("banner " + adUnitId + " destroyed");
+    }
   }
 
   public class InterstitialAd
   {
     private string adUnitId;
     private bool loaded;
+
+    public event EventHandler OnAdClosed;
 
     public InterstitialAd(string adUnitId)
     {
@@ -72,6 +79,11 @@ namespace GoogleMobileAds.Api
     public void Show()
     {
       Console.WriteLine("interstitial " + adUnitId + " shown");
+    }
+
+    public void Close()
+    {
+      OnAdClosed?.Invoke(this, EventArgs.Empty);
     }
 
     public void Destroy()

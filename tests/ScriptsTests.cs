@@ -58,6 +58,8 @@ public class ScriptsTests
     var shown = ads.interstitial;
     var interstitials = new InterstitialAds { fromAdsControlScript = ads };
     Assert.StartsWith("interstitial ", Run(interstitials.PlayInterstitialAd));
+    Assert.Same(shown, ads.interstitial);
+    shown.Close();
     Assert.NotSame(shown, ads.interstitial);
     Assert.True(ads.interstitial.IsLoaded());
 
@@ -65,6 +67,7 @@ public class ScriptsTests
     var destroyed = ads.interstitial;
     Assert.Equal("", Run(interstitials.PlayInterstitialAd));
     Assert.Same(destroyed, ads.interstitial);
+    Assert.EndsWith("destroyed\n", Run(ads.OnDestroy));
   }
 
   [Fact]
